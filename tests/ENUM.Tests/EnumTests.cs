@@ -18,6 +18,10 @@ namespace ENUM.Tests
         private static string Description(Enum value) =>
             value.GetType().GetField(value.ToString())!.GetCustomAttribute<DescriptionAttribute>()!.Description;
 
+        // Each member of T as "number Description", in declaration order.
+        private static string[] NumbersAndLabels<T>() where T : struct, Enum =>
+            Enum.GetValues<T>().Select(v => $"{Convert.ToInt32(v)} {Description(v)}").ToArray();
+
         [Fact]
         public void RouteResolvedByNameJoinsTheBaseAddress()
         {
@@ -34,8 +38,8 @@ namespace ENUM.Tests
         [Fact]
         public void EveryRouteIsARelativeApiPath()
         {
-            var routeEnums = typeof(Order_API_URL).Assembly.GetTypes().Where(t => t.IsEnum && t.Name.EndsWith("_API_URL"));
-            Assert.Equal(9, routeEnums.Count());
+            var routeEnums = typeof(Order_API_URL).Assembly.GetTypes().Where(t => t.IsEnum && t.Name.EndsWith("_API_URL")).ToArray();
+            Assert.Equal(9, routeEnums.Length);
             foreach (var value in routeEnums.SelectMany(t => Enum.GetValues(t).Cast<Enum>()))
             {
                 var path = Description(value);
@@ -47,29 +51,25 @@ namespace ENUM.Tests
         [Fact]
         public void OrderStatusNumbersAndLabels()
         {
-            Assert.Equal(new[] { "1 In Progress", "2 Picked Up", "3 Delivered" },
-                Enum.GetValues<OrderStatusEnum>().Select(s => $"{(int)s} {Description(s)}"));
+            Assert.Equal(new[] { "1 In Progress", "2 Picked Up", "3 Delivered" }, NumbersAndLabels<OrderStatusEnum>());
         }
 
         [Fact]
         public void DiscountTypeNumbersAndLabels()
         {
-            Assert.Equal(new[] { "1 Discount Amount", "2 Discount Percent" },
-                Enum.GetValues<DiscountTypeEnum>().Select(d => $"{(int)d} {Description(d)}"));
+            Assert.Equal(new[] { "1 Discount Amount", "2 Discount Percent" }, NumbersAndLabels<DiscountTypeEnum>());
         }
 
         [Fact]
         public void DeliveryMethodNumbersAndLabels()
         {
-            Assert.Equal(new[] { "1 Cash On Delivery", "2 Pick Up" },
-                Enum.GetValues<DeliveryMethodEnum>().Select(d => $"{(int)d} {Description(d)}"));
+            Assert.Equal(new[] { "1 Cash On Delivery", "2 Pick Up" }, NumbersAndLabels<DeliveryMethodEnum>());
         }
 
         [Fact]
         public void RolesStartAtOneSoDefaultMatchesNone()
         {
-            Assert.Equal(new[] { "1 SuperAdmin", "2 Restaurant", "3 Customer" },
-                Enum.GetValues<UserRole.Roles>().Select(r => $"{(int)r} {Description(r)}"));
+            Assert.Equal(new[] { "1 SuperAdmin", "2 Restaurant", "3 Customer" }, NumbersAndLabels<UserRole.Roles>());
             Assert.False(Enum.IsDefined(default(UserRole.Roles)));
         }
 
